@@ -66,7 +66,7 @@ namespace IE
 			int xRangeEx = 50;
 			int yRangeEx = 50;
 
-			Rectangle rRight = new Rectangle(this.Width - xRangeEx, 0, this.Width - xRangeEx, this.Height - yRangeEx);
+			Rectangle rRight = new Rectangle(this.Width - xRangeEx, 0, xRangeEx, this.Height - yRangeEx);
 			if (rRight.Contains(location))
 				mp = MousePos.Right;
 
@@ -103,6 +103,21 @@ namespace IE
 
 
 			int lparam = 0;
+			switch (GetMousePos(e.Location))
+			{
+				case MousePos.Right:
+					NativeCalls.ReleaseCapture(Wparam);
+					NativeCalls.SendMessage(Wparam, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_E, ref lparam);
+					break;
+				case MousePos.Bottom:
+					NativeCalls.ReleaseCapture(Wparam);
+					NativeCalls.SendMessage(Wparam, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_S, ref lparam);
+					break;
+				case MousePos.BottomRight:
+					NativeCalls.ReleaseCapture(Wparam);
+					NativeCalls.SendMessage(Wparam, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_SE, ref lparam);
+					break;
+			}
 		}
 
 		protected override void OnMouseLeave(EventArgs e)

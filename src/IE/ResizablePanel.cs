@@ -92,13 +92,13 @@ namespace IE
 
 			// The target handle is the panel itself unless ResizeParent is set and the parent
 			// already has a window handle.
-			IntPtr Wparam = this.Handle;
+			IntPtr hWnd = this.Handle;
 
 			// IsHandleCreated is checked first because reading Parent.Handle would create the
 			// parent's window.
 			if (_ResizeParent && this.Parent != null && this.Parent.IsHandleCreated)
 			{
-				Wparam = this.Parent.Handle;
+				hWnd = this.Parent.Handle;
 			}
 
 
@@ -106,16 +106,16 @@ namespace IE
 			switch (GetMousePos(e.Location))
 			{
 				case MousePos.Right:
-					NativeCalls.ReleaseCapture(Wparam);
-					NativeCalls.SendMessage(Wparam, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_E, ref lparam);
+					NativeCalls.ReleaseCapture(hWnd);
+					NativeCalls.SendMessage(hWnd, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_E, ref lparam);
 					break;
 				case MousePos.Bottom:
-					NativeCalls.ReleaseCapture(Wparam);
-					NativeCalls.SendMessage(Wparam, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_S, ref lparam);
+					NativeCalls.ReleaseCapture(hWnd);
+					NativeCalls.SendMessage(hWnd, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_S, ref lparam);
 					break;
 				case MousePos.BottomRight:
-					NativeCalls.ReleaseCapture(Wparam);
-					NativeCalls.SendMessage(Wparam, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_SE, ref lparam);
+					NativeCalls.ReleaseCapture(hWnd);
+					NativeCalls.SendMessage(hWnd, NativeCalls.WM_SYSCOMMAND, NativeCalls.SC_DRAGSIZE_SE, ref lparam);
 					break;
 			}
 		}

@@ -3,7 +3,6 @@ export LD_LIBRARY_PATH := $(CURDIR)/stubs:$(LD_LIBRARY_PATH)
 
 stubs/libuser32.so: stubs/user32.c
 	gcc -shared -fPIC -o $@ $<
-	ln -sf libuser32.so stubs/libUSER32.DLL.so
 
 test: stubs/libuser32.so
 	dotnet build src/FreeSTPViewer

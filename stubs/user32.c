@@ -2,7 +2,7 @@
  * Stand-in for Windows' user32 on Linux, for the tests and the example: not the real library.
  * It holds the two functions that ResizablePanel's NativeCalls imports. It sizes no window:
  * SendMessage prints one line to stderr and keeps the last window and command.
- * Built as libuser32.so, with libUSER32.DLL.so a link to it, so both imported names share one record.
+ * Built as libuser32.so.
  */
 #include <stdio.h>
 

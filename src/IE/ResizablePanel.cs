@@ -27,7 +27,7 @@ namespace IE
 			[DllImport("user32", EntryPoint = "ReleaseCapture")]
 			public static extern int ReleaseCapture(IntPtr hwnd);
 
-			[DllImport("USER32.DLL", EntryPoint = "SendMessage")]
+			[DllImport("user32", EntryPoint = "SendMessage")]
 			public static extern int SendMessage(IntPtr hWnd, int msg, int wParam, ref int lParam);
 
 		}
